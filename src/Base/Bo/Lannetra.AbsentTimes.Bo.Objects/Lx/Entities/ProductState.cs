@@ -1,0 +1,17 @@
+using Hmg.Core.Persistence;
+using Hmg.Core.Persistence.SqlQuery;
+
+using Lexware.BusinessComponents.Core.Objects;
+
+
+namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
+{
+	internal enum ProductState
+	{
+		NotInstalled = -1,
+		NotLicensed = 0, 
+		Licensed = 1,
+		
+	}
+	
+}

@@ -1,0 +1,29 @@
+using System.Security;
+using System.Transactions;
+
+using Lexware.BusinessComponents.Core.Objects;
+
+using Hmg.Core.Persistence;
+using Hmg.Core.Persistence.SqlQuery;
+
+using Lannetra.AbsentTimes.Internal.Generated.Lx;
+
+namespace Lannetra.AbsentTimes.Internal.Generated.Lx
+{
+	#region Interface definition
+	/// <summary>
+	/// Interface <see cref="IMitkommEntityManager"/> definition.
+	/// </summary>
+	[System.CodeDom.Compiler.GeneratedCode("Absence Time Generated", "2.7")] 
+	public interface IMitkommEntityManager : IBusinessObjectManager
+	{
+		#region Methods
+		
+		/// <summary>
+		/// Creates a new <see cref="IMitKomm"/> object.
+		/// </summary>
+		IMitKomm CreateMitKomm();
+		#endregion
+	}
+	#endregion
+}

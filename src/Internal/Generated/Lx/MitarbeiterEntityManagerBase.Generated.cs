@@ -1,0 +1,42 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Linq.Expressions;
+
+using Lexware.BusinessComponents.Core.Objects;
+using Lexware.BusinessComponents.Core.Objects.Interfaces;
+using Lannetra.AbsentTimes.Internal.Generated.Lx;
+
+namespace Lannetra.AbsentTimes.Internal.Generated.Lx
+{
+	[GeneratedCode("Absence Time Generated", "2.7")]
+	public abstract class MitarbeiterEntityManagerBase : Lexware.BusinessComponents.Core.Objects.BusinessObjectManagerBase, Lannetra.AbsentTimes.Internal.Generated.Lx.IMitarbeiterEntityManager
+	{
+
+		public abstract IEnumerable<IMitarbeiter> RetrieveEmployees(IEnumerable<int> ids);
+		
+		public abstract IMitarbeiter CreateMitarbeiter();
+		
+		#region IDisposable Members
+
+		public void Dispose()
+		{
+			Dispose(true);
+			GC.SuppressFinalize(this);
+		}
+
+		protected virtual void Dispose(bool disposing)
+		{
+			if (_isDisposed)
+			{
+				return;
+			}
+			
+			_isDisposed = true;
+		}
+		//Used to detect redundant dispose calls
+		private bool _isDisposed = false;
+		#endregion
+		
+	}
+}
