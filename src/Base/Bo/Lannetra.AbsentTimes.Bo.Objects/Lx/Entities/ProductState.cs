@@ -4,7 +4,7 @@ using Hmg.Core.Persistence.SqlQuery;
 using Lexware.BusinessComponents.Core.Objects;
 
 
-namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
+namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Entities
 {
 	internal enum ProductState
 	{
