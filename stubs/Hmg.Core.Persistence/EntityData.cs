@@ -14,9 +14,9 @@ namespace Hmg.Core.Persistence
 		Type _dataType;
 
 		/// <summary>
-		/// The values by field (or column) name.
+		/// The values by property name.
 		/// </summary>
-		internal readonly Dictionary<string, object> Values = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+		internal readonly Dictionary<string, object> Values = new Dictionary<string, object>();
 
 		internal bool IsModified;
 

@@ -20,7 +20,7 @@ namespace Hmg.Core.Persistence
 
 		internal static SqliteEntityContext Of(IEntityContext context)
 		{
-			return (SqliteEntityContext) (context ?? Runtime.PersistenceKernel.Instance.Context);
+			return (SqliteEntityContext) context;
 		}
 
 		/// <summary>
