@@ -33,6 +33,14 @@ namespace Lannetra.AbsentTimes.Tests
 			Assert.Equal(new[] { boss, clerk }, employees.Select(employee => employee.MitarbeiterId));
 			Assert.Equal(new[] { "Muster|Max|001|", "Test|Tom|003|" + boss }, employees.Select(employee => employee.Name + "|" + employee.Vorname + "|" + employee.Personalnummer + "|" + employee.VorgesetzterId));
 			Assert.Empty(_employees.RetrieveEmployees(new[] { clerk + 1 }));
+
+			// the employees are retrieved once: what one pass over them changes, the next pass saves
+			var retrieved = _employees.RetrieveEmployees(new[] { clerk });
+			foreach (var employee in retrieved)
+				employee.Name = "Renamed";
+			foreach (var employee in retrieved)
+				employee.Save();
+			Assert.Equal(new[] { "Renamed" }, Rows("SELECT Name FROM MITARBEITER WHERE MITARBEITER_ID = " + clerk));
 		}
 
 		[Fact]

@@ -32,7 +32,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
 				{
 					return new Mitarbeiter(Instance, persister);
 				}
-			});
+			}).ToList();
 		}
 
 		public MitarbeiterEntityManagerPro() : base() { this.Name = "Pro"; }
