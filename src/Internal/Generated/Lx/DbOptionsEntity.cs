@@ -27,7 +27,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
         public IEntityHandle Handle
 		{
-            get { return ((IEntityHandleProvider) this._data).Handle; }
+            get { return this._data.Handle; }
         }
         
         private IData _data;

@@ -29,7 +29,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		public IEntityHandle Handle
 		{
-			get { return ((IEntityHandleProvider) _data).Handle; }
+			get { return _data.Handle; }
 		}
 
 		public int MAEinAustrittId
@@ -151,12 +151,12 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetEintritt()
 		{
-			Eintritt = (DateTime?) System.DateTime.MinValue;
+			Eintritt = System.DateTime.MinValue;
 		}
 
 		void ResetAustritt()
 		{
-			Austritt = (DateTime?) System.DateTime.MinValue;
+			Austritt = System.DateTime.MinValue;
 		}
 
 		void ResetText()
@@ -166,7 +166,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetErstelltAm()
 		{
-			ErstelltAm = (DateTime?) System.DateTime.MinValue;
+			ErstelltAm = System.DateTime.MinValue;
 		}
 
 		void ResetUserErstellt()
@@ -176,7 +176,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetGeaendertAm()
 		{
-			GeaendertAm = (DateTime?) System.DateTime.MinValue;
+			GeaendertAm = System.DateTime.MinValue;
 		}
 
 		void ResetUserGeaendert()
@@ -191,7 +191,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetAustrittsgrund()
 		{
-			Austrittsgrund = (int?) 0;
+			Austrittsgrund = 0;
 		}
 
 		#endregion property resetters

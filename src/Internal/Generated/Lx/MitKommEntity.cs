@@ -312,7 +312,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
     	{
     		get
     		{
-    			return ((IEntityHandleProvider) _data).Handle;
+    			return _data.Handle;
     		}
     	}
     	#endregion
@@ -484,7 +484,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
     	void ResetErstelltAm()
     	{
-    		ErstelltAm = new DateTime?(new DateTime());
+    		ErstelltAm = default(DateTime);
     	}
 
     	void ResetUserErstellt()
@@ -494,7 +494,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
     	void ResetGeaendertAm()
     	{
-    		GeaendertAm = new DateTime?(new DateTime());
+    		GeaendertAm = default(DateTime);
     	}
 
     	void ResetUserGeaendert()

@@ -29,7 +29,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		public IEntityHandle Handle
 		{
-			get { return ((IEntityHandleProvider) _data).Handle; }
+			get { return _data.Handle; }
 		}
 
 		public int MitarbeiterId
@@ -212,7 +212,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetBStaetteId()
 		{
-			BStaetteId = (int?) 0;
+			BStaetteId = 0;
 		}
 
 		void ResetPersonalnummer()
@@ -252,12 +252,12 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetGeburtsdatum()
 		{
-			Geburtsdatum = (DateTime?) System.DateTime.MinValue;
+			Geburtsdatum = System.DateTime.MinValue;
 		}
 
 		void ResetGeschlecht()
 		{
-			Geschlecht = (int?) 0;
+			Geschlecht = 0;
 		}
 
 		void ResetBild()
@@ -267,22 +267,22 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetSelbstaendig()
 		{
-			Selbstaendig = (int?) 0;
+			Selbstaendig = 0;
 		}
 
 		void ResetAzubi()
 		{
-			Azubi = (int?) 0;
+			Azubi = 0;
 		}
 
 		void ResetGeloescht()
 		{
-			Geloescht = (int?) 0;
+			Geloescht = 0;
 		}
 
 		void ResetGesperrt()
 		{
-			Gesperrt = (int?) 0;
+			Gesperrt = 0;
 		}
 
 		void ResetUserErstellt()
@@ -292,7 +292,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetGeaendertAm()
 		{
-			GeaendertAm = (DateTime?) System.DateTime.MinValue;
+			GeaendertAm = System.DateTime.MinValue;
 		}
 
 		void ResetUserGeaendert()
@@ -302,12 +302,12 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx
 
 		void ResetSchwerbehindertAnspruch()
 		{
-			SchwerbehindertAnspruch = (int?) 0;
+			SchwerbehindertAnspruch = 0;
 		}
 
 		void ResetVorgesetzterId()
 		{
-			VorgesetzterId = (int?) 0;
+			VorgesetzterId = 0;
 		}
 
 		void ResetEmployeeGuid()
