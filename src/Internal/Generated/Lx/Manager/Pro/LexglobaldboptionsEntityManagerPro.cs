@@ -167,7 +167,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
 		public override void DeleteInternetRelayCredentials()
 		{
 			const string globalProvider = "Global";
-			SessionInstance.Instance.Context.GetProviderInstance(globalProvider).NewCommand(String.Format(@"Delete LXG_DB_OPTIONS WHERE szBereich = 'MyCenterNew'")).ExecuteNonQuery();
+			SessionInstance.Instance.Context.GetProviderInstance(globalProvider).NewCommand(String.Format(@"Delete LXG_DB_OPTIONS WHERE szBereich = '{0}'", BereichNew)).ExecuteNonQuery();
 		}
 
 		public override void SetInternetRelayCredentials(InternetRelayCredentials newRelayCredentials)

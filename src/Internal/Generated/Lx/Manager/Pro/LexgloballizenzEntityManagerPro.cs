@@ -25,7 +25,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
 
 		void InsertOrUpdateLizenz(string application, int licenseCount )
 		{
-			var lizenzen = this.LoadLizenzFrorApplication(application);
+			var lizenzen = this.LoadLizenzForApplication(application);
 			var persister = lizenzen.Count > 0 ?
 				 new DefaultPersister<LizenzEntity>(Context, lizenzen.First().LIZENZId) :
 				 new DefaultPersister<LizenzEntity>(Context);
@@ -37,7 +37,7 @@ namespace Lannetra.AbsentTimes.Internal.Generated.Lx.Manager.Pro
 			}
 		}
 
-		internal IList<LizenzEntity> LoadLizenzFrorApplication(string application)
+		internal IList<LizenzEntity> LoadLizenzForApplication(string application)
 		{
 			if (application == null)
 				throw new ArgumentNullException("application");
